@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Stubs;
-using UnityEngineProxy;
 using Xunit;
 
 namespace UnityEngineProxy.Tests

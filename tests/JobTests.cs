@@ -1,8 +1,6 @@
-using System;
 using System.Linq;
 using System.Reflection;
 using Stubs;
-using UnityEngineProxy;
 using Xunit;
 
 namespace UnityEngineProxy.Tests
