@@ -6,8 +6,8 @@ using Xunit;
 namespace UnityEngineProxy.Tests
 {
     /// <summary>
-    /// Job 6 of shared/JOBS.md, for a float getter of InternalCalls.FloatGetters.cs and a bool getter of
-    /// InternalCalls.BoolGetters.cs: each half has its own copy of the error path.
+    /// The engine's errors reach the caller, for a float getter of InternalCalls.FloatGetters.cs and a
+    /// bool getter of InternalCalls.BoolGetters.cs: each half has its own copy of the error path.
     /// </summary>
     public class EngineErrorTests
     {

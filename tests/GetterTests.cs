@@ -6,9 +6,9 @@ using Xunit;
 namespace UnityEngineProxy.Tests
 {
     /// <summary>
-    /// Jobs 1 to 5 of shared/JOBS.md: every getter of a job returns its own entry's value.
+    /// For each group of component types, every getter returns its own entry's value.
     /// </summary>
-    public class JobTests
+    public class GetterTests
     {
         [Fact]
         public void TwoDimensionalJointsReadTheirOwnEntries()
