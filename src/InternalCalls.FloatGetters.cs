@@ -292,7 +292,7 @@ namespace UnityEngineProxy
         }
         
         /// <summary>
-        /// ConstantForce2D getter for torque. Only the scalar torque is read in this part.
+        /// ConstantForce2D getter for torque. Only the scalar torque is read.
         /// Vector-valued settings would need a different return path from the single float used
         /// here.
         /// </summary>
